@@ -20,12 +20,12 @@ public class Collectors_WD
     /// </summary>
     [Required]
     [Display(Name = "First Name")]
-    [StringLength(50, ErrorMessage = "Field Length: Minimum: 1; Maximum 50", MinimumLength = 2)]
+    [StringLength(50, ErrorMessage = "Field Length: Minimum: 2; Maximum 50", MinimumLength = 2)]
     public string CollectorFirstName { get; set; }
 
     [Required]
     [Display(Name = "Last Name")]
-    [StringLength(50, ErrorMessage = "Field Length: Minimum: 1; Maximum 50", MinimumLength = 2)]
+    [StringLength(50, ErrorMessage = "Field Length: Minimum: 2; Maximum 50", MinimumLength = 2)]
     public string CollectorLastName { get; set; }
 
     [StringLength(50, ErrorMessage = "Field Length: Maximum 50")]

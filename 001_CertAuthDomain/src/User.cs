@@ -11,11 +11,11 @@ namespace CertAuth.Domain
     {
         /// <summary>
         /// The key is a string, so lookups depend on the exact text entered. MinimumLength here is
-        /// 4, so a 4-character id passes even though the message reads 8.
+        /// 4, so a 4-character id passes and a 3-character id fails.
         /// </summary>
         [Key]
         [Display(Name = "User ID")]
-        [StringLength(250, ErrorMessage = "Field Length: Minimum: 8; Maximum 250", MinimumLength = 4)]
+        [StringLength(250, ErrorMessage = "Field Length: Minimum: 4; Maximum 250", MinimumLength = 4)]
         [Required(ErrorMessage = "The User Id is Required")]      
         public string UserID { get; set; }
 
@@ -87,7 +87,7 @@ namespace CertAuth.Domain
     {
         [Key]
         [Display(Name = "User ID")]
-        [StringLength(250, ErrorMessage = "Field Length: Minimum: 8; Maximum 250", MinimumLength = 4)]
+        [StringLength(250, ErrorMessage = "Field Length: Minimum: 4; Maximum 250", MinimumLength = 4)]
         [Required(ErrorMessage = "The User Id is Required")]
         public string UserID { get; set; }
 
@@ -176,7 +176,7 @@ namespace CertAuth.Domain
     {
         [Key]
         [Display(Name = "User ID")]
-        [StringLength(250, ErrorMessage = "Field Length: Minimum: 8; Maximum 250", MinimumLength = 4)]
+        [StringLength(250, ErrorMessage = "Field Length: Minimum: 4; Maximum 250", MinimumLength = 4)]
         [Required(ErrorMessage = "The User Id is Required")]
         public string UserID { get; set; }
 
