@@ -69,7 +69,8 @@ public class DomainTests
     [MemberData(nameof(BadValues))]
     public void BadValueIsRejectedWithItsMessage(string rule, object record, string message)
     {
-        Assert.True(Validate(record).SequenceEqual(new[] { message }), rule + ": " + string.Join(" | ", Validate(record)));
+        var messages = Validate(record);
+        Assert.True(messages.SequenceEqual(new[] { message }), rule + ": " + string.Join(" | ", messages));
     }
 
     [Fact]
