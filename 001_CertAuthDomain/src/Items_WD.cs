@@ -78,7 +78,7 @@ public class Items_WD
     /// </summary>
     [Display(Name = "Status")]
     [Required]
-    [DataType(DataType.DateTime)]
+    [DataType(DataType.Text)]
     public string Status { get; set; }
 
     /// <summary>
