@@ -163,8 +163,7 @@ namespace CertAuth.Domain
             {
                 // Both names must be non-null, or Trim throws NullReferenceException. Required
                 // alone does not guarantee this on an object that was never validated.
-                string retval = FirstName.Trim() + " " + LastName.Trim();
-                return retval;
+                return FirstName.Trim() + " " + LastName.Trim();
             }
         }
     }
@@ -252,8 +251,7 @@ namespace CertAuth.Domain
         {
             get
             {
-                string retval = FirstName.Trim() + " " + LastName.Trim();
-                return retval;
+                return FirstName.Trim() + " " + LastName.Trim();
             }
         }
 
